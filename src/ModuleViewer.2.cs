@@ -91,7 +91,7 @@ namespace miraVio.App.UI.ESS.E1001M1
             sbSQLTxt.Append(" ").Append("FROM ");
             // The user ID and program ID are passed in quotes through FilterVariable, and the
             // function returns the employees this user may view on this screen.
-            sbSQLTxt.Append(" ").Append("dbo.ufn_ESS_AuthEmpData_ByUsrID( ").Append(UCommon.FilterVariable(CommonVariable.gUsrID, "''", enumDef.FilterVarType.DoubleQuotaion, true)).Append(", ").Append(UCommon.FilterVariable(UCommon.GetProgramID(false), "''", enumDef.FilterVarType.DoubleQuotaion, false)).Append(") AUTH ");
+            sbSQLTxt.Append(" ").Append("dbo.ufn_ESS_AuthEmpData_ByUsrID( ").Append(UCommon.FilterVariable(CommonVariable.gUsrID, "''", enumDef.FilterVarType.DoubleQuotaion, true)).Append(", ").Append(UCommon.FilterVariable(UCommon.GetProgramID(false), "''", enumDef.FilterVarType.DoubleQuotaion, true)).Append(") AUTH ");
             sbSQLTxt.Append(" inner join haa010t b on auth.emp_no=b.emp_no " + "");
 
 

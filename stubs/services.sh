@@ -1,0 +1,45 @@
+#!/usr/bin/env bash
+# Brings up what E1001M1 needs on this machine: the missing Debian packages, PostgreSQL with the
+# e1001m1 database loaded from db/, and the PE10G01FL web service stand-in on 127.0.0.1:5080.
+# With a command, runs it afterwards, stops the stand-in and exits with the command's status;
+# without one, leaves the stand-in running.
+set -euo pipefail
+root=$(cd "$(dirname "$0")/.." && pwd)
+run=/tmp/e1001m1
+mkdir -p "$run"
+
+packages="mono-devel libmono-system-windows-forms4.0-cil libmono-system-web-services4.0-cil xvfb xauth postgresql"
+missing=$(for p in $packages; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
+if [ -n "$missing" ]; then
+    apt-get update -qq
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >"$run/apt.log" 2>&1
+fi
+
+version=$(ls /etc/postgresql | sort -n | tail -n 1)
+pg_ctlcluster "$version" main start 2>/dev/null || pg_ctlcluster "$version" main status >/dev/null
+su postgres -c "psql -qtc \"SELECT 1 FROM pg_roles WHERE rolname = 'e1001m1'\"" | grep -q 1 ||
+    su postgres -c "psql -qc \"CREATE ROLE e1001m1 LOGIN PASSWORD 'e1001m1'\""
+su postgres -c "psql -qtc \"SELECT 1 FROM pg_database WHERE datname = 'e1001m1'\"" | grep -q 1 ||
+    su postgres -c "psql -qc 'CREATE DATABASE e1001m1 OWNER e1001m1'"
+PGPASSWORD=e1001m1 PGOPTIONS="-c client_min_messages=warning" psql -q -h 127.0.0.1 -U e1001m1 -d e1001m1 -v ON_ERROR_STOP=1 -f "$root/db/E1001M1.sql" >/dev/null
+
+if [ -f "$run/pe10g01fl.pid" ]; then
+    kill "$(cat "$run/pe10g01fl.pid")" 2>/dev/null || true
+fi
+dotnet build "$root/stubs/PE10G01FL" -o "$run/pe10g01fl" -nologo -v q >"$run/pe10g01fl-build.log" 2>&1 ||
+    { cat "$run/pe10g01fl-build.log"; exit 1; }
+(cd "$root/stubs/PE10G01FL" && exec dotnet "$run/pe10g01fl/PE10G01FL.dll" --urls http://127.0.0.1:5080 \
+    >"$run/pe10g01fl.log" 2>&1 </dev/null) &
+echo $! >"$run/pe10g01fl.pid"
+for _ in $(seq 60); do
+    (exec 3<>/dev/tcp/127.0.0.1/5080) 2>/dev/null && break
+    sleep 1
+done
+
+if [ $# -gt 0 ]; then
+    status=0
+    "$@" || status=$?
+    kill "$(cat "$run/pe10g01fl.pid")" 2>/dev/null || true
+    rm -f "$run/pe10g01fl.pid"
+    exit $status
+fi
