@@ -295,17 +295,21 @@ namespace miraVio.App.UI.ESS.E1001M1
                 return false;
             }
 
-            // 화면정보를 조회
+            // 화면정보를 조회: a plain query fetches the employee in popEmpNo, whatever Prev or
+            // Next ran before.
+            lgPrevNext = "";
             if (this.DBQuery())
             {
                 this.QueryOK();
                 return true;
             }
-            // cboIsNull is set only by an empty result and is not cleared here, so it stays true
-            // until a Prev or Next clears it. An exception path in DBQuery does not set it.
+            // cboIsNull is set only by an empty result and is cleared after its message, so a
+            // later failure is not reported as not-found. An exception path in DBQuery does not
+            // set it.
             if (cboIsNull)
             {
                 this.uniBase.UMessage.DisplayMessageBox("900014", MessageBoxButtons.OK);
+                cboIsNull = false;
             }
 			return false;
 		}
@@ -364,8 +368,8 @@ namespace miraVio.App.UI.ESS.E1001M1
 
         protected override bool OnFncPrev()
         {
-            // The direction flag persists after this call. InitLocalVariables is what resets it to
-            // "", so a plain query after a Prev or Next can still carry "P" until that runs.
+            // The direction flag persists after this call; OnFncQuery resets it to "" before a
+            // plain query.
             lgPrevNext = "P";
             // 화면정보를 조회
             if (this.DBQuery())

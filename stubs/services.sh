@@ -16,7 +16,7 @@ if [ -n "$missing" ]; then
 fi
 
 version=$(ls /etc/postgresql | sort -n | tail -n 1)
-pg_ctlcluster "$version" main start 2>/dev/null || pg_ctlcluster "$version" main status >/dev/null
+pg_ctlcluster "$version" main start >/dev/null 2>&1 || pg_ctlcluster "$version" main status >/dev/null
 su postgres -c "psql -qtc \"SELECT 1 FROM pg_roles WHERE rolname = 'e1001m1'\"" | grep -q 1 ||
     su postgres -c "psql -qc \"CREATE ROLE e1001m1 LOGIN PASSWORD 'e1001m1'\""
 su postgres -c "psql -qtc \"SELECT 1 FROM pg_database WHERE datname = 'e1001m1'\"" | grep -q 1 ||

@@ -62,13 +62,19 @@ namespace miraVio.AppFramework.UI.Variables
     {
         public const string CDT_YYYY_MM_DD = "yyyy-MM-dd";
 
-        public static string gConnectionString { get { return ConfigurationManager.AppSettings["ConnectionString"]; } }
+        // Read once: on Mono, creating a web service proxy swaps the configuration system for
+        // the web one, whose appSettings are empty.
+        public static readonly string gConnectionString = ConfigurationManager.AppSettings["ConnectionString"];
 
-        public static string gServerUrl { get { return ConfigurationManager.AppSettings["ServerUrl"]; } }
+        public static readonly string gServerUrl = ConfigurationManager.AppSettings["ServerUrl"];
 
-        public static string gUsrID { get { return ConfigurationManager.AppSettings["UserID"]; } }
+        public static readonly string gUsrID = ConfigurationManager.AppSettings["UserID"];
 
-        public static string gCountry { get { return ConfigurationManager.AppSettings["Country"]; } }
+        public static readonly string gCountry = ConfigurationManager.AppSettings["Country"];
+
+        static CommonVariable()
+        {
+        }
 
         /// <summary>
         /// The session sent with every web service call: user ID, country.
