@@ -92,7 +92,7 @@ namespace E1001M1.Tests
         public static DataRow Employee(string empNo)
         {
             DataTable table = new DataTable();
-            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter("SELECT * FROM haa010t WHERE emp_no = @emp", System.Configuration.ConfigurationManager.AppSettings["ConnectionString"]))
+            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter("SELECT * FROM haa010t WHERE emp_no = @emp", miraVio.AppFramework.UI.Variables.CommonVariable.gConnectionString))
             {
                 adapter.SelectCommand.Parameters.AddWithValue("emp", empNo);
                 adapter.Fill(table);
