@@ -42,13 +42,21 @@ namespace Infragistics.Win
         }
 
         /// <summary>
-        /// Applies the back colour when one is set.
+        /// Applies the back colour and the text alignment that are set.
         /// </summary>
         public void ApplyTo(Control control)
         {
             if (!this.BackColor.IsEmpty)
             {
                 control.BackColor = this.BackColor;
+            }
+            if (control is Label && (this.TextHAlignAsString != null || this.TextVAlignAsString != null))
+            {
+                ((Label)control).TextAlign = this.ContentAlignment;
+            }
+            else if (control is TextBox && this.TextHAlignAsString != null)
+            {
+                ((TextBox)control).TextAlign = this.HorizontalAlignment;
             }
         }
     }
