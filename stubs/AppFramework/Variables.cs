@@ -72,10 +72,6 @@ namespace miraVio.AppFramework.UI.Variables
 
         public static readonly string gCountry = ConfigurationManager.AppSettings["Country"];
 
-        static CommonVariable()
-        {
-        }
-
         /// <summary>
         /// The session sent with every web service call: user ID, country.
         /// </summary>
