@@ -168,8 +168,8 @@ namespace miraVio.App.UI.ESS.E1001M1
                 // the stale name is cleared.
                 if (Temp == null || Temp.Tables[0].Rows.Count == 0)
                 {
-                    popEmpNo.uniButton_Click(null, null);
                     popEmpNo.CodeName = "";
+                    popEmpNo.uniButton_Click(null, null);
                     popEmpNo.Focus();
                     return;
                 }

@@ -9,14 +9,19 @@ namespace E1001M1.Tests
     public class EmployeePopupTests
     {
         /// <summary>
-        /// Types the code into popEmpNo and leaves it for the next field.
+        /// Types the code into popEmpNo and leaves it for the next field, or presses Enter.
         /// </summary>
-        private static void TypeAndLeave(Screen screen, string code)
+        private static void TypeAndLeave(Screen screen, string code, bool pressEnter = false)
         {
             TextBox codeBox = screen.Get<uniOpenPopup>("popEmpNo").Controls[0].Controls.OfType<TextBox>().First();
             codeBox.Focus();
             codeBox.Text = code;
             codeBox.Modified = true;
+            if (pressEnter)
+            {
+                Screen.Send(codeBox, 0x100, Keys.Enter);
+                return;
+            }
             screen.Get<uniTextBox>("txtEngName").Focus();
         }
 
@@ -36,13 +41,20 @@ namespace E1001M1.Tests
         }
 
         [Fact]
-        public void ATypedCodeWithoutMatchOpensThePopupAndClearsTheName()
+        public void ATypedCodeWithoutMatchOpensThePopupWhosePickStaysAndIsQueried()
         {
             using (Screen screen = new Screen())
             {
+                uniOpenPopup empNo = screen.Get<uniOpenPopup>("popEmpNo");
                 Assert.Equal(new[] { "Employee User PopUp" }, screen.Run(() => TypeAndLeave(screen, "E0003")));
-                Assert.Equal("E0003", screen.Get<uniOpenPopup>("popEmpNo").CodeValue);
-                Assert.Equal("", screen.Get<uniOpenPopup>("popEmpNo").CodeName);
+                Assert.Equal("E0003/", empNo.CodeValue + "/" + empNo.CodeName);
+
+                Assert.Equal(new[] { "Employee User PopUp" }, screen.Run(() => TypeAndLeave(screen, "E0003", true), popup =>
+                {
+                    popup.Controls.Find("txtFilter", true).Single().Text = "kim";
+                    ((Button)popup.Controls.Find("btnOK", true).Single()).PerformClick();
+                }));
+                Assert.Equal("E0002/Kim Minsu/E0002", empNo.CodeValue + "/" + empNo.CodeName + "/" + screen.Get<uniTextBox>("txtEmpNo").Text);
             }
         }
 

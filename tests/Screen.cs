@@ -89,6 +89,16 @@ namespace E1001M1.Tests
             return (string)field.GetValue(messageBox);
         }
 
+        /// <summary>
+        /// Hands the control a window message (a mouse button or a key at x, y), as the message
+        /// loop does when the user clicks or types.
+        /// </summary>
+        public static void Send(Control control, int message, Keys key, int x = 0, int y = 0)
+        {
+            Message sent = Message.Create(control.Handle, message, (IntPtr)key, (IntPtr)((y << 16) | x));
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { sent });
+        }
+
         public static DataRow Employee(string empNo)
         {
             DataTable table = new DataTable();
