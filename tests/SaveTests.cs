@@ -75,18 +75,32 @@ namespace E1001M1.Tests
             Assert.Equal(new DateTime(2005, 1, 10), Screen.Employee("E0001")["mil_start"]);
         }
 
+        /// <summary>
+        /// Ticks or clears the date's check box with a click.
+        /// </summary>
+        private static void ClickCheckBox(uniDateTime date)
+        {
+            Screen.Send(date, 0x201, Keys.LButton, 8, date.Height / 2);
+            Screen.Send(date, 0x202, Keys.None, 8, date.Height / 2);
+        }
+
         [Fact]
         public void AMemoDateMakesTheMemoCodeRequired()
         {
-            using (Screen screen = Open("E0002", "Kim Minsu"))
+            using (Screen screen = Open("E0004", "Park Sora"))
             {
                 uniDateTime memoDate = screen.Get<uniDateTime>("dtMemoDt");
-                memoDate.Value = new DateTime(2024, 5, 1);
-                Assert.Equal(new[] { "990002 Anniversary Memo Cd is required." }, Save(screen));
-                Assert.Equal(DBNull.Value, Screen.Employee("E0002")["memo_dt"]);
-
-                memoDate.Value = null;
+                uniCombo memoCode = screen.Get<uniCombo>("cboMemoCd");
+                ClickCheckBox(memoDate);
+                memoCode.Value = "";
                 Assert.Equal(new[] { "990001 Saved." }, Save(screen));
+                Assert.Equal(new object[] { DBNull.Value, DBNull.Value }, new[] { Screen.Employee("E0004")["memo_cd"], Screen.Employee("E0004")["memo_dt"] });
+
+                ClickCheckBox(memoDate);
+                Assert.Equal(new[] { "990002 Anniversary Memo Cd is required." }, Save(screen));
+                memoCode.Value = "2";
+                Assert.Equal(new[] { "990001 Saved." }, Save(screen));
+                Assert.Equal(new DateTime(2023, 8, 8), Screen.Employee("E0004")["memo_dt"]);
             }
         }
     }

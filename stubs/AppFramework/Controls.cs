@@ -365,6 +365,8 @@ namespace miraVio.AppFramework.UI.Controls
             this.ShowCheckBox = true;
             this.Format = DateTimePickerFormat.Custom;
             this.CustomFormat = CommonVariable.CDT_YYYY_MM_DD;
+            // The whole date fits beside the check box and the button in the designer's 100 px.
+            this.Font = new Font(this.Font.FontFamily, 7.25F);
         }
 
         public uniDateTime(IContainer container) : this()
@@ -458,6 +460,32 @@ namespace miraVio.AppFramework.UI.Controls
             if (this.QueryIfEnterKeyPressed)
             {
                 uniField.QueryIfEnter(this, e);
+            }
+        }
+
+        /// <summary>
+        /// A click or the space bar that ticks or clears the check box changes Value (the date
+        /// shown or null) like any other edit.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            bool wasChecked = this.Checked;
+            base.OnMouseDown(e);
+            this.OnCheckedToggled(wasChecked);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            bool wasChecked = this.Checked;
+            base.OnKeyPress(e);
+            this.OnCheckedToggled(wasChecked);
+        }
+
+        private void OnCheckedToggled(bool wasChecked)
+        {
+            if (this.Checked != wasChecked)
+            {
+                this.OnValueChanged(EventArgs.Empty);
             }
         }
 
