@@ -94,7 +94,9 @@ namespace E1001M1.Tests
                 ClickCheckBox(memoDate);
                 memoCode.Value = "";
                 Assert.Equal(new[] { "990001 Saved." }, Save(screen));
-                Assert.Equal(new object[] { DBNull.Value, DBNull.Value }, new[] { Screen.Employee("E0004")["memo_cd"], Screen.Employee("E0004")["memo_dt"] });
+                DataRow cleared = Screen.Employee("E0004");
+                Assert.Equal(DBNull.Value, cleared["memo_cd"]);
+                Assert.Equal(DBNull.Value, cleared["memo_dt"]);
 
                 ClickCheckBox(memoDate);
                 Assert.Equal(new[] { "990002 Anniversary Memo Cd is required." }, Save(screen));
