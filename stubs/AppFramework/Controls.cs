@@ -500,8 +500,9 @@ namespace miraVio.AppFramework.UI.Controls
     {
         public uniDateTerm()
         {
-            this.uniDateTimeF = new uniDateTime { Dock = DockStyle.Left, Width = 110 };
-            this.uniDateTimeT = new uniDateTime { Dock = DockStyle.Left, Width = 110 };
+            // Both dates and the tilde fit in the designer's 225 px.
+            this.uniDateTimeF = new uniDateTime { Dock = DockStyle.Left, Width = 106 };
+            this.uniDateTimeT = new uniDateTime { Dock = DockStyle.Left, Width = 106 };
             Label tilde = new Label { Text = "~", Dock = DockStyle.Left, Width = 12, TextAlign = ContentAlignment.MiddleCenter };
             this.Controls.AddRange(new Control[] { this.uniDateTimeT, tilde, this.uniDateTimeF });
         }
